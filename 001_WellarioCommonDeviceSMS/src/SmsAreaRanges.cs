@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 
 namespace Wellario.Common.Device.SMS {
@@ -32,6 +33,19 @@ namespace Wellario.Common.Device.SMS {
             // ready.
             HappyToLogMsg.Startup();
             old_acctor_mc();
+        }
+
+        /// <summary>
+        /// GB2312 hanzi areas (区): area one holds the level-one hanzi, 16 to 55; area two the
+        /// level-two hanzi, 56 to 87. CSHRESULT, the setup's (初始化) result, is set last.
+        /// </summary>
+        private static void old_acctor_mc() {
+            AREA_ONE_START = 16;
+            AREA_ONE_END = 55;
+            AREA_TWO_START = 56;
+            AREA_TWO_END = 87;
+            Trace.WriteLine(string.Format("SMS area ranges: {0}-{1}, {2}-{3}", AREA_ONE_START, AREA_ONE_END, AREA_TWO_START, AREA_TWO_END));
+            CSHRESULT = 1;
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Wellario.Common.Utilities;
-using Wellario.Common.Models;
 using System.Data.SqlClient;
 
 

@@ -7,6 +7,12 @@ namespace Wellario.Common.DataAccess
     /// </summary>
     public class SPParameter
     {
+		public SPParameter(string name, DbType type)
+		{
+			this.name = name;
+			this.type = type;
+		}
+
 		private DbType type;
 		public DbType DbType {
 			get { return type; }
