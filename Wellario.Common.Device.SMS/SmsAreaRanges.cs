@@ -32,14 +32,14 @@ namespace Wellario.Common.Device.SMS {
             // Logging starts before the remaining setup, so anything that setup logs has a logger
             // ready.
             HappyToLogMsg.Startup();
-            old_acctor_mc();
+            InitAreaRanges();
         }
 
         /// <summary>
         /// GB2312 hanzi areas (区): area one holds the level-one hanzi, 16 to 55; area two the
         /// level-two hanzi, 56 to 87. CSHRESULT, the setup's (初始化) result, is set last.
         /// </summary>
-        private static void old_acctor_mc() {
+        private static void InitAreaRanges() {
             AREA_ONE_START = 16;
             AREA_ONE_END = 55;
             AREA_TWO_START = 56;
